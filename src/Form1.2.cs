@@ -1088,6 +1088,153 @@ namespace Precip_lookup_calculator
             }
         }
 
+        /// <summary>
+        /// Reads one ESRI ASCII grid: six header lines, then northEdgePos lines from the north
+        /// edge southwards, each with totalRows values. Each value is divided by scale.
+        /// </summary>
+        private double[,] getGrid(String file, int northEdgePos, int totalRows, double scale)
+        {
+            double[,] grid = new double[northEdgePos, totalRows];
+            using (StreamReader reader = new StreamReader(file))
+            {
+                // ncols, nrows, xllcorner, yllcorner, cellsize and NODATA_value
+                for (int i = 0; i < 6; i++)
+                {
+                    reader.ReadLine();
+                }
+                for (int line = 0; line < northEdgePos; line++)
+                {
+                    String[] values = reader.ReadLine().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                    for (int column = 0; column < totalRows; column++)
+                    {
+                        grid[line, column] = Convert.ToDouble(values[column], CultureInfo.InvariantCulture) / scale;
+                    }
+                }
+            }
+            return grid;
+        }
+
+        /// <summary>
+        /// Returns, as text, the grid's value at the site: method 0 takes the cell that holds the
+        /// site, method 1 interpolates bilinearly between the centres of the four cells around it.
+        /// A site off the grid throws.
+        /// </summary>
+        private String readGriddedData(double latitude, double longitude, int method, double westEdgeLong, double southEdgeLat, int northEdgePos, int totalRows, double[,] grid, double cellSize)
+        {
+            // Columns count eastwards from the west edge, rows northwards from the south edge; the
+            // grid's first line is the north edge.
+            double column = (longitude - westEdgeLong) / cellSize;
+            double row = (latitude - southEdgeLat) / cellSize;
+            if (column < 0 || row < 0 || column >= totalRows || row >= northEdgePos)
+            {
+                throw new Exception("The site lies outside the precipitation grids.");
+            }
+            if (method == 0)
+            {
+                return grid[northEdgePos - 1 - (int)row, (int)column].ToString();
+            }
+            int west = (int)Math.Floor(column - 0.5);
+            int south = (int)Math.Floor(row - 0.5);
+            double eastWeight = column - 0.5 - west;
+            double northWeight = row - 0.5 - south;
+            double value = 0.0;
+            for (int i = 0; i < 2; i++)
+            {
+                for (int j = 0; j < 2; j++)
+                {
+                    // Cells past the edge take the edge cell's value.
+                    int gridColumn = Math.Min(Math.Max(west + i, 0), totalRows - 1);
+                    int gridRow = Math.Min(Math.Max(south + j, 0), northEdgePos - 1);
+                    value += grid[northEdgePos - 1 - gridRow, gridColumn] * (i == 0 ? 1 - eastWeight : eastWeight) * (j == 0 ? 1 - northWeight : northWeight);
+                }
+            }
+            return value.ToString();
+        }
+
+        /// <summary>
+        /// Empties every box that runCalculation fills: the looked-up values, the project's
+        /// regional row and the three result pages.
+        /// </summary>
+        private void clearResultFields()
+        {
+            foreach (Control page in new Control[] { panel2, tabPage4, tabPage6, tabPage7 })
+            {
+                foreach (Control box in page.Controls)
+                {
+                    if (box is TextBox)
+                    {
+                        box.Text = "";
+                    }
+                }
+            }
+            txt_project_region.Text = "";
+            txt_project_hyetograph.Text = "";
+            txt_project_multiplier.Text = "";
+            txt_project_intensity.Text = "";
+        }
+
+        /// <summary>
+        /// The printout template; runCalculation replaces each token in angle brackets.
+        /// </summary>
+        private String getPrintContent()
+        {
+            return @"PRECIPITATION LOOK-UP CALCULATOR PRINTOUT
+
+Dam name:                        <damName>
+Dam number:                      <damnum>
+Prepared by:                     <name>
+Date:                            <date>
+Township, range, section:        <township>  <range>  <section>
+County:                          <city>
+Latitude, longitude:             <lat>  <long>
+Region:                          <region>
+Mean annual precipitation (in):  <meanPrecip>
+Storm:                           <duration>
+Drainage area (sq mi):           <squaremiles>
+Design factor:                   <designfactor>
+Regional multiplier:             <multiplier>
+Short-storm multiplier:          <shortmultiplier>
+Drainage-area multiplier:        <drainagemulti>
+Hyetograph:                      <hyetograph>
+Peak intensity factor:           <peakintensityfactor>
+
+Event         Gridded    Scaled     Total     Basin      Peak
+                 (in)      (in)      (in)      (in) intensity
+10-year    <precip10yr><scale10yr><total10yr><basinpeak10yr><peak10yr>
+25-year    <precip25yr><scale25yr><total25yr><basinpeak25yr><peak25yr>
+100-year   <precip100yr><scale100yr><total100yr><basinpeak100yr><peak100yr>
+Step 1     <precipstep1><scalestep1><totalstep1><basinpeakstep1><peakstep1>
+Step 2     <precipstep2><scalestep2><totalstep2><basinpeakstep2><peakstep2>
+Step 3     <precipstep3><scalestep3><totalstep3><basinpeakstep3><peakstep3>
+Step 4     <precipstep4><scalestep4><totalstep4><basinpeakstep4><peakstep4>
+Step 5     <precipstep5><scalestep5><totalstep5><basinpeakstep5><peakstep5>
+Step 6     <precipstep6><scalestep6><totalstep6><basinpeakstep6><peakstep6>
+Step 7     <precipstep7><scalestep7><totalstep7><basinpeakstep7><peakstep7>
+Step 8     <precipstep8><scalestep8><totalstep8><basinpeakstep8><peakstep8>
+PMP        <precippmp><scalepmp><totalpmp><basinpeakpmp><peakpmp>
+
+PMP
+PMP entered (in):                <pmp24>
+1-hour PMP (in):                 <pmp2>
+1-hour PMP x 1.10 (in):          <pmp2-110>
+1-hour PMP x 1.15 (in):          <pmp2-115>
+Largest 1-hour PMP x 1.10 x short-storm multiplier (in): <maxpmp24>
+Regional six-hour factor:        <regionfactor>
+PMP x regional factor (in):      <pmp24regionfactor>
+
+Percent of PMP
+               Scaled    Scaled     Point    Scaled
+               of PMP    of PMP    of max   of 1-hr
+                       x region  1-hr PMP    x 1.15
+Step 3     <percentstep3><6hrpercentstep3><comparestep3><6hrcomparestep3>
+Step 4     <percentstep4><6hrpercentstep4><comparestep4><6hrcomparestep4>
+Step 5     <percentstep5><6hrpercentstep5><comparestep5><6hrcomparestep5>
+Step 6     <percentstep6><6hrpercentstep6><comparestep6><6hrcomparestep6>
+Step 7     <percentstep7><6hrpercentstep7><comparestep7><6hrcomparestep7>
+Step 8     <percentstep8><6hrpercentstep8><comparestep8><6hrcomparestep8>
+";
+        }
+
         #endregion
     }
 }

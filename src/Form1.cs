@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Precip_lookup_calculator
@@ -434,6 +435,11 @@ namespace Precip_lookup_calculator
         private Label label167;
         private Label label169;
         private Label label168;
+        /// <summary>
+        /// The folder that holds the .asc grid files. It starts as the working directory and
+        /// Options → Set Precip File Location changes it.
+        /// </summary>
+        private String fileLocation = Directory.GetCurrentDirectory();
 
         public Form1()
         {
@@ -494,6 +500,183 @@ namespace Precip_lookup_calculator
             // panel2 takes the width left beside panel1. Example: a 1000-wide window with a
             // 400-wide panel1 gives panel2 a width of 1000 - 70 - 400 = 530.
             panel2.Width = ActiveForm.Width - 70 - panel1.Width;
+        }
+
+        private void btn_calculate_Click(object sender, EventArgs e)
+        {
+            runCalculation(fileLocation);
+        }
+
+        /// <summary>
+        /// Empties the project page, the input page and every result, so that the form stands as
+        /// a new project. The regional table on the multipliers page keeps its figures.
+        /// </summary>
+        private void clearAllFields()
+        {
+            foreach (Control field in projectFields())
+            {
+                field.Text = "";
+            }
+            cbx_method.SelectedIndex = -1;
+            cbx_hours.SelectedIndex = -1;
+            cbx_design_step.SelectedIndex = -1;
+            clearResultFields();
+        }
+
+        /// <summary>
+        /// The boxes of the project page and the inputs of the input page, in the order that Save
+        /// writes them and Open reads them, a line each.
+        /// </summary>
+        private Control[] projectFields()
+        {
+            return new Control[] { txt_project_name, txt_name, txt_date, txt_dam_name, txt_dam_number,
+                txt_dam_township, txt_dam_range, txt_dam_section, txt_dam_city,
+                txt_dam_name1, txt_dam_date1, txt_dam_name2, txt_dam_date3, txt_dam_name3, txt_dam_date4,
+                txt_dam_name4, txt_dam_date5, txt_dam_name5, txt_dam_date6,
+                tbx_lat, tbx_long, cbx_method, cbx_hours, cbx_design_step, txt_design_factor,
+                txt_elevation, txt_drainage, txt_storm_pmp, txt_1hour_pmp, txt_index_period };
+        }
+
+        private void saveProject(String path)
+        {
+            using (StreamWriter projectFile = new StreamWriter(path))
+            {
+                foreach (Control field in projectFields())
+                {
+                    projectFile.WriteLine(field.Text);
+                }
+            }
+        }
+
+        private void openProject(String path)
+        {
+            String[] lines = File.ReadAllLines(path);
+            Control[] fields = projectFields();
+            // A combo box takes its line as the item of that text.
+            for (int i = 0; i < fields.Length && i < lines.Length; i++)
+            {
+                fields[i].Text = lines[i];
+            }
+        }
+
+        private void exportPrintout(String path)
+        {
+            using (StreamWriter textFile = new StreamWriter(path))
+            {
+                textFile.WriteLine(txt_printout.Text);
+            }
+        }
+
+        private void openToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    openProject(dialog.FileName);
+                }
+            }
+        }
+
+        private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    saveProject(dialog.FileName);
+                }
+            }
+        }
+
+        private void exportPrintoutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog dialog = new SaveFileDialog())
+            {
+                dialog.FileName = "printoutput.txt";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    exportPrintout(dialog.FileName);
+                }
+            }
+        }
+
+        private void setPrecipFileLocationToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                dialog.SelectedPath = fileLocation;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    fileLocation = dialog.SelectedPath;
+                }
+            }
+        }
+
+        private void clearAllToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            clearAllFields();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show("Precipitation Look-up Calculator\n\nLooks up gridded precipitation statistics for a site and storm and compares them with the PMP.", "About");
+        }
+
+        // Navigation: each button opens the page that its caption names.
+        private void button1_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage2;
+        }
+
+        private void btn_previousProject_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage1;
+        }
+
+        private void btn_review_multipliers_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage3;
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage2;
+        }
+
+        private void btn_reviewResults_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage4;
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage3;
+        }
+
+        private void btn_step2_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage6;
+        }
+
+        private void btn_previousStep1_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage4;
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage7;
+        }
+
+        private void btn_previousStep2_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage6;
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            txt_dam_date2.SelectedTab = tabPage5;
         }
     }
 }
