@@ -569,10 +569,10 @@ namespace Precip_lookup_calculator
                 {
                     PMP24_one_point_fifteen = Convert.ToDouble(txt_1hour_pmp.Text) * 1.15;
                     PMP24_one_point_ten = Convert.ToDouble(txt_1hour_pmp.Text) * 1.10;
-                    // For the short and long scenarios the working PMP becomes the one-hour PMP ×
-                    // 1.10. The intermediate scenario keeps PmpIn and scales it by the regional
-                    // factor below.
-                    if (cbx_hours.SelectedIndex != 1)
+                    // For the short scenario the working PMP becomes the one-hour PMP × 1.10. The
+                    // long scenario keeps PmpIn, and the intermediate one scales it by the
+                    // regional factor below.
+                    if (cbx_hours.SelectedIndex == 0)
                     {
                         Pmp = PMP24_one_point_ten.ToString();
                     }

@@ -483,23 +483,17 @@ namespace Precip_lookup_calculator
         /// </summary>
         private void Form1_Resize(object sender, EventArgs e)
         {
-            // Form.ActiveForm is the application's currently focused form, and it is null when
-            // another program has focus. In that case the resize is skipped and the layout keeps
-            // its old sizes until the next resize while this app is active.
-            if (ActiveForm == null)
-                return;
-            // Sizes come from ActiveForm, not from this form. If another form of the app is
-            // active, its size is used. Example: a 1000 x 800 window gives a 960 x 725 tab
-            // control.
-            txt_dam_date2.Width = ActiveForm.Width - 40;
-            txt_dam_date2.Height = ActiveForm.Height - 75;
+            // Sizes come from this form, whichever form or program has focus. Example: a 1000 x
+            // 800 window gives a 960 x 725 tab control.
+            txt_dam_date2.Width = this.Width - 40;
+            txt_dam_date2.Height = this.Height - 75;
             // Both panels get the same height, 48 less than the tab control. Example: an 800-high
             // window makes the panels 677 high.
-            panel1.Height = ActiveForm.Height - 123;
-            panel2.Height = ActiveForm.Height - 123;
+            panel1.Height = this.Height - 123;
+            panel2.Height = this.Height - 123;
             // panel2 takes the width left beside panel1. Example: a 1000-wide window with a
             // 400-wide panel1 gives panel2 a width of 1000 - 70 - 400 = 530.
-            panel2.Width = ActiveForm.Width - 70 - panel1.Width;
+            panel2.Width = this.Width - 70 - panel1.Width;
         }
 
         private void btn_calculate_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Precip_lookup_calculator
@@ -13,6 +14,9 @@ namespace Precip_lookup_calculator
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // Figures are written with a decimal point, as in the grids and the regional table, and
+            // the form reads them back the same way, whatever the system's culture.
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Application.Run(new Form1());
         }
     }

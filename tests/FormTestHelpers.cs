@@ -70,6 +70,11 @@ namespace Precip_lookup_calculator.Tests
         {
             Form1 form = new Form1();
             form.Show();
+            return form.TypeIn(latitude, longitude, storm, step);
+        }
+
+        public static Form1 TypeIn(this Form1 form, String latitude, String longitude, int storm, String step)
+        {
             form.Set("txt_dam_name", "Test Dam");
             form.Set("tbx_lat", latitude);
             form.Set("tbx_long", longitude);
@@ -113,7 +118,7 @@ namespace Precip_lookup_calculator.Tests
                 }
             };
             timer.Start();
-            return () => shown;
+            return () => { timer.Stop(); return shown; };
         }
     }
 }

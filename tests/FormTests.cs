@@ -65,9 +65,9 @@ namespace Precip_lookup_calculator.Tests
         // Region 5 (set 1: 1.00, 0.30), six-hour factor 0.43: PMP = 25 x 0.43 = 10.75.
         // Total 6.53 x 1.2 = 7.84; percent 7.84 / 10.75 = 72.89; peak 7.84 x 0.30 = 2.35.
         [InlineData("49.16", "-124.75", 1, 100, 150, "5", "7.84", "72.89", "2.35")]
-        // Region 13, long storm (set 7: 1.12, 0.42): PMP = 3.5 x 1.10 = 3.85.
-        // Total 20.63 x 1.2 x 1.12 = 27.73; percent 24.76 / 3.85 = 643.01; peak 27.73 x 0.42 = 11.65.
-        [InlineData("45.83", "-117.25", 2, 500, 1050, "13", "27.73", "643.01", "11.65")]
+        // Region 13, long storm (set 7: 1.12, 0.42): PMP = the storm PMP, 25, though a 1-hour PMP is given.
+        // Total 20.63 x 1.2 x 1.12 = 27.73; percent 24.76 / 25 = 99.02; peak 27.73 x 0.42 = 11.65.
+        [InlineData("45.83", "-117.25", 2, 500, 1050, "13", "27.73", "99.02", "11.65")]
         public void CalculateFillsEveryPageAndWritesThePrintout(String latitude, String longitude, int storm, int line, int column,
             String region, String total, String percent, String peak)
         {
@@ -107,6 +107,30 @@ namespace Precip_lookup_calculator.Tests
             form.Calculate(grids);
             Assert.Equal(multiplier, form.Text("txt_calc_area_adjustment"));
             form.Close();
+        }
+
+        [Fact]
+        public void StartedOnADecimalCommaSystemTheFiguresAreReadBackAsWritten()
+        {
+            CultureInfo system = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            Func<String> shown = FormAccess.CloseNextMessageBox();
+            String[] figures = null;
+            Timer started = new Timer();
+            started.Tick += (sender, e) =>
+            {
+                started.Stop();
+                Form1 form = ((Form1)Application.OpenForms[0]).TypeIn("47.50", "-122.25", 0, "Step 3");
+                // Calculate rewrites the PMP boxes with a decimal point, then reads them back.
+                form.Calculate(grids);
+                figures = new[] { form.Text("txt_1hour_pmp"), form.Text("txt_calc_step3_1"), form.Text("txt_calc_step3_percent") };
+                form.Close();
+            };
+            started.Start();
+            typeof(Form1).Assembly.EntryPoint.Invoke(null, null);
+            CultureInfo.CurrentCulture = system;
+            Assert.Null(shown());
+            Assert.Equal(new[] { "3.50", "5.82", "151.79" }, figures);
         }
 
         [Fact]
