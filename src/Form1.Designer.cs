@@ -33,7 +33,7 @@ namespace Precip_lookup_calculator
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.setPrecipFileLocationToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.txt_dam_date2 = new System.Windows.Forms.TabControl();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPage1 = new System.Windows.Forms.TabPage();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tabPage3 = new System.Windows.Forms.TabPage();
@@ -445,7 +445,7 @@ namespace Precip_lookup_calculator
             this.label169 = new System.Windows.Forms.Label();
             this.label168 = new System.Windows.Forms.Label();
             this.menuStrip1.SuspendLayout();
-            this.txt_dam_date2.SuspendLayout();
+            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
             this.tabPage2.SuspendLayout();
             this.tabPage3.SuspendLayout();
@@ -518,9 +518,9 @@ namespace Precip_lookup_calculator
             this.aboutToolStripMenuItem.Text = "About";
             this.aboutToolStripMenuItem.Click += new System.EventHandler(this.aboutToolStripMenuItem_Click);
             // 
-            // txt_dam_date2
+            // tabControl1
             // 
-            this.txt_dam_date2.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.tabControl1.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.tabPage1,
             this.tabPage2,
             this.tabPage3,
@@ -528,8 +528,8 @@ namespace Precip_lookup_calculator
             this.tabPage6,
             this.tabPage7,
             this.tabPage5});
-            this.txt_dam_date2.Location = new System.Drawing.Point(12, 27);
-            this.txt_dam_date2.Size = new System.Drawing.Size(960, 645);
+            this.tabControl1.Location = new System.Drawing.Point(12, 27);
+            this.tabControl1.Size = new System.Drawing.Size(960, 645);
             // 
             // tabPage1
             // 
@@ -3064,14 +3064,14 @@ namespace Precip_lookup_calculator
             // Form1
             // 
             this.ClientSize = new System.Drawing.Size(984, 681);
-            this.Controls.Add(this.txt_dam_date2);
+            this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Text = "Precipitation Look-up Calculator";
             this.Resize += new System.EventHandler(this.Form1_Resize);
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.txt_dam_date2.ResumeLayout(false);
+            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
             this.tabPage2.ResumeLayout(false);

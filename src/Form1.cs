@@ -20,11 +20,7 @@ namespace Precip_lookup_calculator
         private ToolStripMenuItem openToolStripMenuItem;
         private ToolStripMenuItem saveToolStripMenuItem;
         private ToolStripMenuItem setPrecipFileLocationToolStripMenuItem;
-        /// <summary>
-        /// Despite its name, txt_dam_date2 is the TabControl that holds every page, and the
-        /// navigation and resize code below drives it.
-        /// </summary>
-        private TabControl txt_dam_date2;
+        private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
         private TabPage tabPage3;
@@ -470,7 +466,7 @@ namespace Precip_lookup_calculator
             saveToolStripMenuItem.Enabled = false;
             exportPrintoutToolStripMenuItem.Enabled = false;
             // Returns the user to the project entry page, whichever tab was open before.
-            txt_dam_date2.SelectedTab = tabPage1;
+            tabControl1.SelectedTab = tabPage1;
             // ComboBox matches SelectedItem by Equals against its items, so this string must stay
             // identical to the "Step 1" entry in cbx_design_step. If the text differs, the step is
             // not reset to the first entry.
@@ -485,8 +481,8 @@ namespace Precip_lookup_calculator
         {
             // Sizes come from this form, whichever form or program has focus. Example: a 1000 x
             // 800 window gives a 960 x 725 tab control.
-            txt_dam_date2.Width = this.Width - 40;
-            txt_dam_date2.Height = this.Height - 75;
+            tabControl1.Width = this.Width - 40;
+            tabControl1.Height = this.Height - 75;
             // Both panels get the same height, 48 less than the tab control. Example: an 800-high
             // window makes the panels 677 high.
             panel1.Height = this.Height - 123;
@@ -620,57 +616,57 @@ namespace Precip_lookup_calculator
         // Navigation: each button opens the page that its caption names.
         private void button1_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage2;
+            tabControl1.SelectedTab = tabPage2;
         }
 
         private void btn_previousProject_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage1;
+            tabControl1.SelectedTab = tabPage1;
         }
 
         private void btn_review_multipliers_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage3;
+            tabControl1.SelectedTab = tabPage3;
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage2;
+            tabControl1.SelectedTab = tabPage2;
         }
 
         private void btn_reviewResults_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage4;
+            tabControl1.SelectedTab = tabPage4;
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage3;
+            tabControl1.SelectedTab = tabPage3;
         }
 
         private void btn_step2_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage6;
+            tabControl1.SelectedTab = tabPage6;
         }
 
         private void btn_previousStep1_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage4;
+            tabControl1.SelectedTab = tabPage4;
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage7;
+            tabControl1.SelectedTab = tabPage7;
         }
 
         private void btn_previousStep2_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage6;
+            tabControl1.SelectedTab = tabPage6;
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
-            txt_dam_date2.SelectedTab = tabPage5;
+            tabControl1.SelectedTab = tabPage5;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace Precip_lookup_calculator.Tests
 
         public static void ShowPage(this Form1 form, String page)
         {
-            form.Get<TabControl>("txt_dam_date2").SelectedTab = form.Get<TabPage>(page);
+            form.Get<TabControl>("tabControl1").SelectedTab = form.Get<TabPage>(page);
         }
 
         /// <summary>A shown Form1, as Program starts it, with a site and storm typed in.</summary>

@@ -49,7 +49,7 @@ namespace Precip_lookup_calculator.Tests
                 Button button = form.Get<Button>(links[i, 0]);
                 button.PerformClick();
                 TabPage target = form.Get<TabPage>(links[i, 2]);
-                Assert.Same(target, form.Get<TabControl>("txt_dam_date2").SelectedTab);
+                Assert.Same(target, form.Get<TabControl>("tabControl1").SelectedTab);
                 Assert.Contains(target.Text, button.Text);
             }
             form.Close();
@@ -183,7 +183,7 @@ namespace Precip_lookup_calculator.Tests
             Assert.Equal(-1, form.Get<ComboBox>("cbx_hours").SelectedIndex);
             Assert.False(form.Get<ToolStripMenuItem>("saveToolStripMenuItem").Enabled);
             Assert.False(form.Get<ToolStripMenuItem>("exportPrintoutToolStripMenuItem").Enabled);
-            Assert.Same(form.Get<TabPage>("tabPage1"), form.Get<TabControl>("txt_dam_date2").SelectedTab);
+            Assert.Same(form.Get<TabPage>("tabPage1"), form.Get<TabControl>("tabControl1").SelectedTab);
             Assert.Equal("Step 1", form.Get<ComboBox>("cbx_design_step").SelectedItem);
             form.Close();
         }
