@@ -393,13 +393,13 @@ namespace Precip_lookup_calculator
             this.txt_dam_date1 = new System.Windows.Forms.TextBox();
             this.txt_dam_name1 = new System.Windows.Forms.TextBox();
             this.txt_dam_name2 = new System.Windows.Forms.TextBox();
-            this.txt_dam_date3 = new System.Windows.Forms.TextBox();
+            this.txt_dam_date2 = new System.Windows.Forms.TextBox();
             this.txt_dam_name3 = new System.Windows.Forms.TextBox();
-            this.txt_dam_date4 = new System.Windows.Forms.TextBox();
+            this.txt_dam_date3 = new System.Windows.Forms.TextBox();
             this.txt_dam_name4 = new System.Windows.Forms.TextBox();
-            this.txt_dam_date5 = new System.Windows.Forms.TextBox();
+            this.txt_dam_date4 = new System.Windows.Forms.TextBox();
             this.txt_dam_name5 = new System.Windows.Forms.TextBox();
-            this.txt_dam_date6 = new System.Windows.Forms.TextBox();
+            this.txt_dam_date5 = new System.Windows.Forms.TextBox();
             this.label28 = new System.Windows.Forms.Label();
             this.txt_calc_total_rainfall1 = new System.Windows.Forms.TextBox();
             this.txt_calc_designstep1 = new System.Windows.Forms.TextBox();
@@ -561,13 +561,13 @@ namespace Precip_lookup_calculator
             this.txt_dam_name1,
             this.txt_dam_date1,
             this.txt_dam_name2,
-            this.txt_dam_date3,
+            this.txt_dam_date2,
             this.txt_dam_name3,
-            this.txt_dam_date4,
+            this.txt_dam_date3,
             this.txt_dam_name4,
-            this.txt_dam_date5,
+            this.txt_dam_date4,
             this.txt_dam_name5,
-            this.txt_dam_date6,
+            this.txt_dam_date5,
             this.pictureBox1,
             this.button1});
             this.tabPage1.Text = "Project";
@@ -716,36 +716,36 @@ namespace Precip_lookup_calculator
             this.txt_dam_name2.Location = new System.Drawing.Point(520, 145);
             this.txt_dam_name2.Size = new System.Drawing.Size(200, 20);
             // 
-            // txt_dam_date3
+            // txt_dam_date2
             // 
-            this.txt_dam_date3.Location = new System.Drawing.Point(740, 145);
+            this.txt_dam_date2.Location = new System.Drawing.Point(740, 145);
             // 
             // txt_dam_name3
             // 
             this.txt_dam_name3.Location = new System.Drawing.Point(520, 175);
             this.txt_dam_name3.Size = new System.Drawing.Size(200, 20);
             // 
-            // txt_dam_date4
+            // txt_dam_date3
             // 
-            this.txt_dam_date4.Location = new System.Drawing.Point(740, 175);
+            this.txt_dam_date3.Location = new System.Drawing.Point(740, 175);
             // 
             // txt_dam_name4
             // 
             this.txt_dam_name4.Location = new System.Drawing.Point(520, 205);
             this.txt_dam_name4.Size = new System.Drawing.Size(200, 20);
             // 
-            // txt_dam_date5
+            // txt_dam_date4
             // 
-            this.txt_dam_date5.Location = new System.Drawing.Point(740, 205);
+            this.txt_dam_date4.Location = new System.Drawing.Point(740, 205);
             // 
             // txt_dam_name5
             // 
             this.txt_dam_name5.Location = new System.Drawing.Point(520, 235);
             this.txt_dam_name5.Size = new System.Drawing.Size(200, 20);
             // 
-            // txt_dam_date6
+            // txt_dam_date5
             // 
-            this.txt_dam_date6.Location = new System.Drawing.Point(740, 235);
+            this.txt_dam_date5.Location = new System.Drawing.Point(740, 235);
             // 
             // pictureBox1
             // 

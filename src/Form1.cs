@@ -380,13 +380,13 @@ namespace Precip_lookup_calculator
         private TextBox txt_dam_date1;
         private TextBox txt_dam_name1;
         private TextBox txt_dam_name2;
-        private TextBox txt_dam_date3;
+        private TextBox txt_dam_date2;
         private TextBox txt_dam_name3;
-        private TextBox txt_dam_date4;
+        private TextBox txt_dam_date3;
         private TextBox txt_dam_name4;
-        private TextBox txt_dam_date5;
+        private TextBox txt_dam_date4;
         private TextBox txt_dam_name5;
-        private TextBox txt_dam_date6;
+        private TextBox txt_dam_date5;
         private Label label28;
         private TextBox txt_calc_total_rainfall1;
         private TextBox txt_calc_designstep1;
@@ -521,8 +521,8 @@ namespace Precip_lookup_calculator
         {
             return new Control[] { txt_project_name, txt_name, txt_date, txt_dam_name, txt_dam_number,
                 txt_dam_township, txt_dam_range, txt_dam_section, txt_dam_city,
-                txt_dam_name1, txt_dam_date1, txt_dam_name2, txt_dam_date3, txt_dam_name3, txt_dam_date4,
-                txt_dam_name4, txt_dam_date5, txt_dam_name5, txt_dam_date6,
+                txt_dam_name1, txt_dam_date1, txt_dam_name2, txt_dam_date2, txt_dam_name3, txt_dam_date3,
+                txt_dam_name4, txt_dam_date4, txt_dam_name5, txt_dam_date5,
                 tbx_lat, tbx_long, cbx_method, cbx_hours, cbx_design_step, txt_design_factor,
                 txt_elevation, txt_drainage, txt_storm_pmp, txt_1hour_pmp, txt_index_period };
         }

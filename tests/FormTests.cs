@@ -211,7 +211,7 @@ namespace Precip_lookup_calculator.Tests
             Form1 saved = FormAccess.NewProject("45.83", "-117.25", 2, "Step 6");
             saved.Set("txt_project_name", "Spillway");
             saved.Set("txt_dam_city", "Walla Walla");
-            saved.Set("txt_dam_date6", "2026-12-14");
+            saved.Set("txt_dam_date5", "2026-12-14");
             saved.Calculate(grids);
             saved.Call("saveProject", file);
 
