@@ -46,15 +46,15 @@ namespace Precip_lookup_calculator
             txt_printout.Visible = false;
             clearResultFields();
             // These grid constants are shared by every readGriddedData call, so all the .asc files
-            // must use the same origin, cell size and row count.
+            // must use the same origin, cell size, line count and column count.
             int northEdgePos = 600;
-            int totalRows = 1201;
+            int totalColumns = 1201;
             // The west edge and the south edge form the lower-left corner of the grid in decimal
             // degrees.
             double westEdgeLong = -126.0041667;
             double southEdgeLat = 45.0;
             // A cell size of 0.0083333 degrees is 1/120 of a degree, which is 30 arc-seconds. With
-            // 1201 rows the grid spans about 1201 × 0.0083333 ≈ 10.01 degrees.
+            // 1201 columns the grid spans about 1201 × 0.0083333 ≈ 10.01 degrees of longitude.
             double latLongCellSize = 0.0083333;
             double drainageArea = 0.0;
             int timeFlag = 0;
@@ -248,7 +248,7 @@ namespace Precip_lookup_calculator
 
                 // The region grid is sampled with method 0, unlike the other grids, which use
                 // methodFlag. The returned text passes through error before it is rounded.
-                error = readGriddedData(latitude, longitude, 0, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(currentDir + "WAstate_Regions_30sec.asc", northEdgePos, (totalRows), 1.0), latLongCellSize);
+                error = readGriddedData(latitude, longitude, 0, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(currentDir + "WAstate_Regions_30sec.asc", northEdgePos, totalColumns, 1.0), latLongCellSize);
                 // Region grid values are rounded half-up to a whole number, so 14.6 becomes "15"
                 // and 14.4 becomes "14". The resulting text is the key the region switch below
                 // matches on.
@@ -259,7 +259,7 @@ namespace Precip_lookup_calculator
                 error = "Failure to calculate precipitation mean";
                 // Mean annual precipitation is read with its own scale argument and shown with the
                 // current culture's "N2" format. All other results use invariant "0.00".
-                String meanPrecip = readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(currentDir + "WAstate_MAP_30sec.asc", northEdgePos, (totalRows), 25.4), latLongCellSize);
+                String meanPrecip = readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(currentDir + "WAstate_MAP_30sec.asc", northEdgePos, totalColumns, 25.4), latLongCellSize);
                 tbx_mean_precip.Text = Convert.ToDouble(meanPrecip).ToString("N2");
 
                 // This message covers every remaining grid read and conversion until the
@@ -342,12 +342,12 @@ namespace Precip_lookup_calculator
                 // Every statistic is sampled at the same point and method. Each is rounded to two
                 // decimals and stored as text, and later formulas parse that rounded text back
                 // into numbers.
-                txt_site_mean.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(meanFileString, northEdgePos, (totalRows), 1000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_lcv.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(constantLCvString, northEdgePos, (totalRows), 10000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_lskew.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(constantLSkewString, northEdgePos, (totalRows), 10000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_10_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(tenyearFileString, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_25_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(twentyfiveyearFileString, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_100_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(hundredyearFileString, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                txt_site_mean.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(meanFileString, northEdgePos, totalColumns, 1000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_lcv.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(constantLCvString, northEdgePos, totalColumns, 10000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_lskew.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(constantLSkewString, northEdgePos, totalColumns, 10000.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_10_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(tenyearFileString, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_25_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(twentyfiveyearFileString, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_100_year.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(hundredyearFileString, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
 
                 // The initial-value boxes are filled here and again further down. The later
                 // assignment leaves the same text.
@@ -357,14 +357,14 @@ namespace Precip_lookup_calculator
 
                 // The eight design-step depths follow the same pattern as the return-period depths
                 // above.
-                tbx_step1.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step1String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step2.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step2String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step3.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step3String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step4.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step4String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step5.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step5String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step6.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step6String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step7.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step7String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
-                tbx_step8.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalRows, getGrid(step8String, northEdgePos, (totalRows), 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step1.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step1String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step2.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step2String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step3.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step3String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step4.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step4String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step5.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step5String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step6.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step6String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step7.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step7String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
+                tbx_step8.Text = Convert.ToDouble(readGriddedData(latitude, longitude, methodFlag, westEdgeLong, southEdgeLat, northEdgePos, totalColumns, getGrid(step8String, northEdgePos, totalColumns, 1.0), latLongCellSize)).ToString("0.00", CultureInfo.InvariantCulture);
 
                 // Any failure while choosing regional factors or building the derived values is
                 // reported under this message.
@@ -1090,11 +1090,11 @@ namespace Precip_lookup_calculator
 
         /// <summary>
         /// Reads one ESRI ASCII grid: six header lines, then northEdgePos lines from the north
-        /// edge southwards, each with totalRows values. Each value is divided by scale.
+        /// edge southwards, each with totalColumns values. Each value is divided by scale.
         /// </summary>
-        private double[,] getGrid(String file, int northEdgePos, int totalRows, double scale)
+        private double[,] getGrid(String file, int northEdgePos, int totalColumns, double scale)
         {
-            double[,] grid = new double[northEdgePos, totalRows];
+            double[,] grid = new double[northEdgePos, totalColumns];
             using (StreamReader reader = new StreamReader(file))
             {
                 // ncols, nrows, xllcorner, yllcorner, cellsize and NODATA_value
@@ -1105,7 +1105,7 @@ namespace Precip_lookup_calculator
                 for (int line = 0; line < northEdgePos; line++)
                 {
                     String[] values = reader.ReadLine().Split(new char[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                    for (int column = 0; column < totalRows; column++)
+                    for (int column = 0; column < totalColumns; column++)
                     {
                         grid[line, column] = Convert.ToDouble(values[column], CultureInfo.InvariantCulture) / scale;
                     }
@@ -1119,13 +1119,13 @@ namespace Precip_lookup_calculator
         /// site, method 1 interpolates bilinearly between the centres of the four cells around it.
         /// A site off the grid throws.
         /// </summary>
-        private String readGriddedData(double latitude, double longitude, int method, double westEdgeLong, double southEdgeLat, int northEdgePos, int totalRows, double[,] grid, double cellSize)
+        private String readGriddedData(double latitude, double longitude, int method, double westEdgeLong, double southEdgeLat, int northEdgePos, int totalColumns, double[,] grid, double cellSize)
         {
             // Columns count eastwards from the west edge, rows northwards from the south edge; the
             // grid's first line is the north edge.
             double column = (longitude - westEdgeLong) / cellSize;
             double row = (latitude - southEdgeLat) / cellSize;
-            if (column < 0 || row < 0 || column >= totalRows || row >= northEdgePos)
+            if (column < 0 || row < 0 || column >= totalColumns || row >= northEdgePos)
             {
                 throw new Exception("The site lies outside the precipitation grids.");
             }
@@ -1143,7 +1143,7 @@ namespace Precip_lookup_calculator
                 for (int j = 0; j < 2; j++)
                 {
                     // Cells past the edge take the edge cell's value.
-                    int gridColumn = Math.Min(Math.Max(west + i, 0), totalRows - 1);
+                    int gridColumn = Math.Min(Math.Max(west + i, 0), totalColumns - 1);
                     int gridRow = Math.Min(Math.Max(south + j, 0), northEdgePos - 1);
                     value += grid[northEdgePos - 1 - gridRow, gridColumn] * (i == 0 ? 1 - eastWeight : eastWeight) * (j == 0 ? 1 - northWeight : northWeight);
                 }
