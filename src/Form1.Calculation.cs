@@ -76,20 +76,17 @@ namespace Precip_lookup_calculator
 
             try
             {
-                String currentDir = Directory.GetCurrentDirectory();
-               
-                // The working directory fetched above is discarded. All grid files are read from
-                // fileLocation plus a trailing backslash.
-                currentDir = fileLocation + @"\";
+                // All grid files are read from fileLocation plus a trailing backslash.
+                String currentDir = fileLocation + @"\";
 
 
                 bool error1 = false;
                 Exception errorflag = new Exception();
                 try
                 {
-                    // This assignment only tests that a design step is selected; SelectedItem is
-                    // null when nothing is chosen. The value itself is read again later.
-                    String asciiFile = cbx_design_step.SelectedItem.ToString();
+                    // This call only tests that a design step is selected; SelectedItem is null
+                    // when nothing is chosen. The value itself is read again later.
+                    cbx_design_step.SelectedItem.ToString();
                 }
                 catch (Exception)
                 {
@@ -516,7 +513,7 @@ namespace Precip_lookup_calculator
                     // factor of 1.0. Every point, basin and peak depth then comes out as 0.00.
                     default:
                         txt_project_hyetograph.Text = "0";
-                        txt_project_multiplier .Text = "0";
+                        txt_project_multiplier.Text = "0";
                         txt_project_intensity.Text = "0";
                         step1Mult = "0";
                         sixHourFactor = 1.0;
@@ -643,32 +640,32 @@ namespace Precip_lookup_calculator
 
                 // These percentages are the same ratios taken against PMP24, the PMP scaled by the
                 // six-hour factor, rather than against Pmp.
-                String six_hr_step3_percent = (Convert.ToDouble(tbx_step3.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step4_percent = (Convert.ToDouble(tbx_step4.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step5_percent = (Convert.ToDouble(tbx_step5.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step6_percent = (Convert.ToDouble(tbx_step6.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step7_percent = (Convert.ToDouble(tbx_step7.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step8_percent = (Convert.ToDouble(tbx_step8.Text) * Convert.ToDouble(txt_design_factor.Text) / Convert.ToDouble(PMP24) * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step3_percent = (Convert.ToDouble(tbx_step3.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step4_percent = (Convert.ToDouble(tbx_step4.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step5_percent = (Convert.ToDouble(tbx_step5.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step6_percent = (Convert.ToDouble(tbx_step6.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step7_percent = (Convert.ToDouble(tbx_step7.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step8_percent = (Convert.ToDouble(tbx_step8.Text) * Convert.ToDouble(txt_design_factor.Text) / PMP24 * 100).ToString("0.00", CultureInfo.InvariantCulture);
 
                 // This comparison uses the point depth, which includes the regional multiplier,
                 // against maxPMP24. When the one-hour PMP is blank, maxPMP24 is 0 and the double
                 // division does not throw.
-                String step3_percent_one_point_ten = ((Convert.ToDouble(step3_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String step4_percent_one_point_ten = ((Convert.ToDouble(step4_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String step5_percent_one_point_ten = ((Convert.ToDouble(step5_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String step6_percent_one_point_ten = ((Convert.ToDouble(step6_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String step7_percent_one_point_ten = ((Convert.ToDouble(step7_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String step8_percent_one_point_ten = ((Convert.ToDouble(step8_multi)) / (Convert.ToDouble(maxPMP24)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step3_percent_one_point_ten = (Convert.ToDouble(step3_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step4_percent_one_point_ten = (Convert.ToDouble(step4_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step5_percent_one_point_ten = (Convert.ToDouble(step5_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step6_percent_one_point_ten = (Convert.ToDouble(step6_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step7_percent_one_point_ten = (Convert.ToDouble(step7_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String step8_percent_one_point_ten = (Convert.ToDouble(step8_multi) / maxPMP24 * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
 
 
                 // This comparison uses the scaled depth without the regional multiplier against
                 // the one-hour PMP × 1.15.
-                String six_hr_step3_percent_one_point_ten = ((Convert.ToDouble(step3_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step4_percent_one_point_ten = ((Convert.ToDouble(step4_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step5_percent_one_point_ten = ((Convert.ToDouble(step5_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step6_percent_one_point_ten = ((Convert.ToDouble(step6_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step7_percent_one_point_ten = ((Convert.ToDouble(step7_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
-                String six_hr_step8_percent_one_point_ten = ((Convert.ToDouble(step8_)) / (Convert.ToDouble(PMP24_one_point_fifteen)) * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step3_percent_one_point_ten = (Convert.ToDouble(step3_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step4_percent_one_point_ten = (Convert.ToDouble(step4_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step5_percent_one_point_ten = (Convert.ToDouble(step5_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step6_percent_one_point_ten = (Convert.ToDouble(step6_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step7_percent_one_point_ten = (Convert.ToDouble(step7_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
+                String six_hr_step8_percent_one_point_ten = (Convert.ToDouble(step8_) / PMP24_one_point_fifteen * 100.0).ToString("0.00", CultureInfo.InvariantCulture);
 
 
 
@@ -1062,7 +1059,7 @@ namespace Precip_lookup_calculator
                 txt_printout.Visible = false;
                 // The report is written to the current working directory, not to fileLocation. An
                 // existing printoutput.txt is overwritten.
-                using (StreamWriter textFile = new StreamWriter(@Directory.GetCurrentDirectory() + @"\printoutput.txt")) {         
+                using (StreamWriter textFile = new StreamWriter(Directory.GetCurrentDirectory() + @"\printoutput.txt")) {         
                     textFile.WriteLine(txt_printout.Text);
                     textFile.Close();
                 }
