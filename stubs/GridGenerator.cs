@@ -84,7 +84,7 @@ namespace GridGenerator
             {
                 using (StreamWriter file = new StreamWriter(Path.Combine(folder, name)))
                 {
-                    file.Write("ncols 1201\nnrows 600\nxllcorner -126.0041667\nyllcorner 45.0\ncellsize 0.0083333\nNODATA_value -9999\n");
+                    file.Write("ncols " + Columns + "\nnrows " + Lines + "\nxllcorner -126.0041667\nyllcorner 45.0\ncellsize 0.0083333\nNODATA_value -9999\n");
                     for (int line = 0; line < Lines; line++)
                     {
                         String[] values = new String[Columns];
